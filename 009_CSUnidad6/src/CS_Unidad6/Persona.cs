@@ -1,0 +1,9 @@
+using System;
+
+namespace CS_Unidad6
+{
+   public class Persona:Object 
+    {
+        public string nombre;
+    }
+}
