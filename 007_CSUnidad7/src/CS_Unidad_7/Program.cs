@@ -258,7 +258,7 @@ namespace CS_Unidad_7
             int[] a = { 8, 4, 5, 3, 3, 7, 6, 2, 0 };
 
             Console.WriteLine("con for");
-            for (int i = 1; i <= a.Length - 1; i++)
+            for (int i = 0; i <= a.Length - 1; i++)
             {
                 Console.WriteLine(a[i]);
             }

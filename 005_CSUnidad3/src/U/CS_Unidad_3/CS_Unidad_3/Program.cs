@@ -7,6 +7,14 @@ namespace CS_Unidad_3
         static void Main(string[] args)
         {
             Console.WriteLine("Prácticas de la Unidad 3: CS_Unidad 3");
+            U301();
+            U302();
+            U303();
+            U304();
+            U305();
+            U306();
+            U307();
+            U308();
             U309();
 
         }
