@@ -50,7 +50,7 @@ namespace CS_Unidades.Tests
             Assert.Equal(0, código);
             Assert.Contains("Vendedor tiene el suplemento de: 10.5\n", salida);
             Assert.Contains("Gerente tiene el suplemento predeterminado: 500.55\n", salida);
-            string[] avisos = Tras(salida, "-------", 99).SkipWhile(l => !l.StartsWith("WARNING")).ToArray();
+            string[] avisos = Tras(salida, "U1502()", 5).Skip(1).ToArray();
             Assert.Matches(@"^WARNING, .+: Queda 5% de espacio en disco$", avisos[0]);
             Assert.Matches(@"^WARNING, .+: Queda 3% de espacio en disco$", avisos[1]);
             Assert.Matches(@"^WARNING, .+: Queda 1% de espacio en disco$", avisos[2]);
@@ -116,7 +116,7 @@ namespace CS_Unidades.Tests
             Assert.Equal(0, código);
             Assert.Equal(Enumerable.Range(1, 9).Select(i => "método U30" + i),
                 Regex.Matches(salida, "método U30.").Select(m => m.Value));
-            Assert.Equal(new[] { "Única raíz: -0.8" }, Tras(salida, "método U301", 2).Skip(1));
+            Assert.Equal("Única raíz: -0.8", Tras(salida, "método U301", 2)[1]);
             Assert.Contains("la suma es... 5050\n", salida);
             Assert.Contains("El área del rectángulo 2 es 1200 \nOK, ahora el ancho es ...30\n", salida);
             Assert.Contains("El factorial es... 5.109094217170944E+19\n", salida);
