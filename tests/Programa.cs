@@ -42,7 +42,6 @@ namespace CS_Unidades.Tests
                 proceso.Kill(true);
                 Assert.Fail(nombre + " no ha terminado");
             }
-            proceso.WaitForExit();
             return (salida.Result.Replace("\r\n", "\n"), errores.Result, proceso.ExitCode);
         }
 

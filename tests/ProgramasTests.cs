@@ -147,7 +147,7 @@ namespace CS_Unidades.Tests
         public void Unidad7_CuentaLosAciertosYListaIgualConForYForeach()
         {
             using Process proceso = Programa.Iniciar("CS_Unidad_7");
-            var errores = proceso.StandardError.ReadToEndAsync();
+            _ = proceso.StandardError.ReadToEndAsync();
             StringBuilder salida = new StringBuilder();
             // Dos respuestas buenas y una mala, sacadas de la pregunta que muestra
             for (int pregunta = 1; pregunta <= 3; pregunta++)
@@ -170,10 +170,9 @@ namespace CS_Unidades.Tests
 
             Assert.Equal(0, proceso.ExitCode);
             Assert.Contains("Lo siento ha perdido...\npero había respondido bien 2 veces\n", todo);
-            string[] conFor = Tras(todo, "con for", 9);
-            Assert.Equal(new[] { "8", "4", "5", "3", "3", "7", "6", "2", "0" }, conFor);
-            Assert.Equal(conFor, Tras(todo, "con foreach", 10).Take(9));
-            Assert.Equal("con foreach", Tras(todo, "con for", 10)[9]);
+            string[] conFor = Tras(todo, "con for", 10);
+            Assert.Equal(new[] { "8", "4", "5", "3", "3", "7", "6", "2", "0", "con foreach" }, conFor);
+            Assert.Equal(conFor.Take(9), Tras(todo, "con foreach", 9));
         }
 
         [Fact]
