@@ -110,21 +110,28 @@ namespace CS_Unidades.Tests
         [Fact]
         public void Unidad3_MétodosYBucles()
         {
-            // U307: 3 y 12; U308: 4 y 6, Intro, 6 y 9, FIN; U309: 4 y 6, Intro, 3 y 5, FIN
-            var (salida, _, código) = Programa.Ejecutar("CS_Unidad_3", "3\n12\n4\n6\n\n6\n9\nFIN\n4\n6\n\n3\n5\nFIN\n");
+            // U307: 4 y 9; U308: 4 y 6, Intro, 6 y 9, Intro, 5 y 8, FIN; U309: 4 y 6, Intro, 3 y 5, FIN
+            var (salida, _, código) = Programa.Ejecutar("CS_Unidad_3", "4\n9\n4\n6\n\n6\n9\n\n5\n8\nFIN\n4\n6\n\n3\n5\nFIN\n");
 
             Assert.Equal(0, código);
             Assert.Equal(Enumerable.Range(1, 9).Select(i => "método U30" + i),
                 Regex.Matches(salida, "método U30.").Select(m => m.Value));
             Assert.Equal("Única raíz: -0.8", Tras(salida, "método U301", 2)[1]);
+            Assert.Equal("No tiene raíz", Tras(salida, "método U302", 2)[1]);
             Assert.Contains("la suma es... 5050\n", salida);
             Assert.Contains("El área del rectángulo 2 es 1200 \nOK, ahora el ancho es ...30\n", salida);
             Assert.Contains("El factorial es... 5.109094217170944E+19\n", salida);
-            Assert.Equal(new[] { "El MCD es 3", "El MCD es 2", "El MCD es 3" },
+            Assert.Equal(new[] { "El MCD es 1", "El MCD es 2", "El MCD es 3", "El MCD es 1" },
                 Regex.Matches(salida, "El MCD es .*").Select(m => m.Value));
             Assert.Equal(new[] { "El MCM es 12", "El MCM es 15" },
                 Regex.Matches(salida, "El MCM es .*").Select(m => m.Value));
             Assert.EndsWith("El MCM es 15\nPara finalizar escribir FIN, para seguir Intro\n", salida);
+
+            // La entrada se acaba en U308, sin FIN: U308 y U309 terminan igual
+            (salida, _, código) = Programa.Ejecutar("CS_Unidad_3", "4\n9\n4\n6\n");
+            Assert.Equal(0, código);
+            Assert.Contains("El MCD es 2\nPara finalizar escribir FIN, para seguir Intro\nmétodo U309\n", salida);
+            Assert.EndsWith("Para finalizar escribir FIN, para seguir Intro\n", salida);
         }
 
         [Fact]
@@ -134,7 +141,7 @@ namespace CS_Unidades.Tests
 
             Assert.Equal(0, código);
             Assert.Equal(new[] { "Error: Sección incorrecta", "Error: Sueldo incorrecto" }, Tras(salida, "Ejemplo oEmp3", 3).Skip(1));
-            Assert.Contains("Error: fecha de fin de contrato debe ser futura\n", salida);
+            Assert.Contains("Fecha fin contrato : 12/01/" + (DateTime.Now.Year + 1) + " 00:00:00\n", salida);
             Assert.Contains("El número 5 es impar\n", salida);
             Assert.Contains("hay 6 palabras\n", salida);
             Assert.Contains("Aparecen 6 letras 'a' en el texto La casa rosa es de Ana\n", salida);
@@ -188,7 +195,7 @@ namespace CS_Unidades.Tests
             Assert.Contains("1000 102 113 104 106 108 115 117 119 110 121 112 ---------\n" +
                 "113 102 1000 104 106 108 115 117 119 110 121 112 ---------\n", salida);
             Assert.Equal(new[] { "11", "51", "12", "38", "55" }, Tras(salida, "Matriz original", 5));
-            Assert.Equal(new[] { "11", "30", "75", "49", "94" }, Tras(salida, "Matriz invertida", 5));
+            Assert.Equal(new[] { "94", "49", "75", "30", "11" }, Tras(salida, "Matriz invertida", 5));
             Assert.EndsWith("\nTrue\n", salida);
         }
 

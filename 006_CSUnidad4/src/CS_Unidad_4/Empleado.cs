@@ -37,7 +37,6 @@ namespace CS_Unidad_4
         public Empleado(string nombre, int númeroEmpleado, string dirección,
                         string sección, float sueldo)
         {
-            this.Nombre = nombre;
             AsignarNombre(nombre);        // Validaciones
             AsignarNúmeroEmpleado(númeroEmpleado);
             AsignarDirección(dirección);

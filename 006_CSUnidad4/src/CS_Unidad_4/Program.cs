@@ -59,7 +59,7 @@ namespace CS_Unidad_4
             EmpleadoTemporal oEmp4 = new EmpleadoTemporal();
             oEmp4.AsignarNombre("López, Miguel");
             oEmp4.AsignarNúmeroEmpleado(4);
-            oEmp4.AsignarFechaFinContrato(new DateTime(2020, 12, 1, 0, 0, 0)); // 1 de diciembre de 2020
+            oEmp4.AsignarFechaFinContrato(new DateTime(DateTime.Now.Year + 1, 12, 1, 0, 0, 0)); // 1 de diciembre del año que viene
             oEmp4.ImprimirEmpleado();
             Console.WriteLine("*************");
             Console.WriteLine("Ejemplo oEmp5");

@@ -213,7 +213,7 @@ namespace CS_Unidad_7
                 string respuesta = Console.ReadLine();
                 sol = (n1 % n2 == 0) ? "S" : "N";
 
-                if (sol == respuesta)
+                if (sol == respuesta?.ToUpper())
                     contador++;
                 else
                 {

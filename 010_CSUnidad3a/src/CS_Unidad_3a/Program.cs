@@ -11,7 +11,7 @@ namespace CS_Unidad_3a
             do
             {
                 Console.WriteLine("Indique nombres y apellidos o Intro(fin)");
-                nom = Console.ReadLine();
+                nom = Console.ReadLine() ?? "";
                 if (nom.Length > 0) Console.WriteLine("Nombre normalizado: " + CorrigeTexto(nom));
             } while (nom.Length > 0);
             Console.WriteLine("Fin del programa");

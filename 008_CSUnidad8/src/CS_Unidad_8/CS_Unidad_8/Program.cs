@@ -55,7 +55,7 @@ namespace CS_Unidad_8
             float[][] Precio = new float[3][];
             Precio[0] = new float[4] { 1.5f, 3.4f, 5.2f, 0.0f };
             Precio[1] = new float[3] { 5.78f, 45.7f, 66.50f };
-            Precio[0] = new float[5] { 6.5f, 9.9f, 8.9f, 10.5f, 91f };
+            Precio[2] = new float[5] { 6.5f, 9.9f, 8.9f, 10.5f, 91f };
 
             
             int[][] YbicSectores;
@@ -586,6 +586,14 @@ namespace CS_Unidad_8
                     cambio = mTamaño[fila, col];                        //!!!
                     mTamaño[fila, col] = mTamaño[col, fila];
                     mTamaño[col, fila] = cambio;
+                }
+            // tras trasponer, se invierte el orden de las columnas: queda girada 90º a la derecha
+            for (int fila = 0; fila < mTamaño.GetLength(0); fila++)
+                for (int col = 0; col < mTamaño.GetLength(1) / 2; col++)
+                {
+                    cambio = mTamaño[fila, col];
+                    mTamaño[fila, col] = mTamaño[fila, mTamaño.GetLength(1) - 1 - col];
+                    mTamaño[fila, mTamaño.GetLength(1) - 1 - col] = cambio;
                 }
             Console.WriteLine("Matriz invertida");
             int[,] matriz2 = mTamaño;

@@ -32,9 +32,9 @@ namespace CS_Unidad_3
             double x1, x2;
             if (a != 0)
             {
-                x1 = (-b + Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / 2 * a;
+                x1 = (-b + Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / (2 * a);
                 Console.WriteLine("Primera raíz: " + x1.ToString());
-                x2 = (-b - Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / 2 * a;
+                x2 = (-b - Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / (2 * a);
                 Console.WriteLine("Segunda raíz: " + x2.ToString());
             }
             else
@@ -59,15 +59,14 @@ namespace CS_Unidad_3
             double x1, x2;
             if (a != 0)  //es de la forma ax2+bx+c;
             {
-                x1 = (-b + Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / 2 * a;
+                x1 = (-b + Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / (2 * a);
                 Console.WriteLine("Primera raíz: " + x1.ToString());
-                x2 = (-b - Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / 2 * a;
+                x2 = (-b - Math.Sqrt(Math.Pow(b, 2) - (4 * a * c))) / (2 * a);
                 Console.WriteLine("Segunda raíz: " + x2.ToString());
             }
             else if (b == 0) // es de la forma c=0;
             {
-                x1 = c ;
-                Console.WriteLine("Única raíz: " + x1.ToString());
+                Console.WriteLine(c == 0 ? "Cualquier número es raíz" : "No tiene raíz");
 
             }
             else // es de la forma bx+c=0;
@@ -163,7 +162,7 @@ namespace CS_Unidad_3
             Console.WriteLine("Informe el número mayor...");
             int B = Convert.ToInt32(Console.ReadLine());
             Console.WriteLine("Cálculo del MCD");
-            for (int i = A; i >= 2; i--)
+            for (int i = A; i >= 1; i--)
             {
                 if (A % i == 0 && B % i == 0)
                 {
@@ -178,14 +177,14 @@ namespace CS_Unidad_3
             Console.WriteLine("-----------");
             //método para calcular el máximo común denominador entre dos números
             //el MCD es el mayor número, por el que se pueden dividir 2 números.
-            for (string Seguir=""; Seguir != "FIN";Seguir = Console.ReadLine())
+            for (string Seguir=""; Seguir != "FIN";Seguir = Console.ReadLine() ?? "FIN")
             {
                 Console.WriteLine("Informe el número menor...");
                 int A = Convert.ToInt32(Console.ReadLine());
                 Console.WriteLine("Informe el número mayor...");
                 int B = Convert.ToInt32(Console.ReadLine());
                 Console.WriteLine("Cálculo del MCD");
-                for (int i = A; i >= 2; i--)
+                for (int i = A; i >= 1; i--)
                 {
                     if (A % i == 0 && B % i == 0)
                     {
@@ -203,7 +202,7 @@ namespace CS_Unidad_3
             Console.WriteLine("-----------");
             //método para calcular el mínimo común múltiplo entre dos números
             //el MCM es el menor número que es múltiplo de los 2 números.
-            for (string Seguir = ""; Seguir != "FIN"; Seguir = Console.ReadLine())
+            for (string Seguir = ""; Seguir != "FIN"; Seguir = Console.ReadLine() ?? "FIN")
             {
                 Console.WriteLine("Informe el número menor...");
                 int A = Convert.ToInt32(Console.ReadLine());
@@ -211,7 +210,7 @@ namespace CS_Unidad_3
                 int B = Convert.ToInt32(Console.ReadLine());
                 int MCM = 0;
                 Console.WriteLine("Cálculo del MCM");
-                for (int i = A * B; i >= B; i--)
+                for (int i = A * B; i >= B && i > 0; i--)
                 {
                     if (i % A == 0 && i % B == 0)
                     {
