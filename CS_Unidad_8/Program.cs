@@ -445,15 +445,13 @@ namespace CS_Unidad_8
             //Copy() copia datos de una matriz origen a una matriz destino
             Array.Copy(intsSim2D, 2, matrizDestino, 1, 4);
 	
-            object[,] matrizDestino2 = matrizDestino;
-            int ultimaFila = matrizDestino2.GetUpperBound(0);
-            int ultimaColumna = matrizDestino2.GetUpperBound(1);
-            for (int fila = matrizDestino2.GetLowerBound(0); fila <= ultimaFila; fila++)
+            int ultimaFila = matrizDestino.GetUpperBound(0);
+            int ultimaColumna = matrizDestino.GetUpperBound(1);
+            for (int fila = matrizDestino.GetLowerBound(0); fila <= ultimaFila; fila++)
             {
-                for (int col = matrizDestino2.GetLowerBound(1); col <= ultimaColumna; col++)
+                for (int col = matrizDestino.GetLowerBound(1); col <= ultimaColumna; col++)
                 {
-                    object value = matrizDestino2[fila, col];
-                    Console.WriteLine(value);
+                    Console.WriteLine(matrizDestino[fila, col]);
                 }
             }
             Console.WriteLine("---------");
@@ -568,15 +566,13 @@ namespace CS_Unidad_8
                                 {94, 85, 54, 39, 22}
                             };
             Console.WriteLine("Matriz original");
-            int[,] matriz = mTamaño;
-            int ultimaFila = matriz.GetUpperBound(0);
-            int ultimaColumna = matriz.GetUpperBound(1);
-            for (int fila = matriz.GetLowerBound(0); fila <= ultimaFila; fila++)
+            int ultimaFila = mTamaño.GetUpperBound(0);
+            int ultimaColumna = mTamaño.GetUpperBound(1);
+            for (int fila = mTamaño.GetLowerBound(0); fila <= ultimaFila; fila++)
             {
-                for (int col = matriz.GetLowerBound(1); col <= ultimaColumna; col++)
+                for (int col = mTamaño.GetLowerBound(1); col <= ultimaColumna; col++)
                 {
-                    int value = matriz[fila, col];
-                    Console.WriteLine(value);
+                    Console.WriteLine(mTamaño[fila, col]);
                 }
             }
             int cambio = 0;
@@ -596,15 +592,13 @@ namespace CS_Unidad_8
                     mTamaño[fila, mTamaño.GetLength(1) - 1 - col] = cambio;
                 }
             Console.WriteLine("Matriz invertida");
-            int[,] matriz2 = mTamaño;
-            int ultimaFila2 = matriz2.GetUpperBound(0);
-            int ultimaColumna2 = matriz2.GetUpperBound(1);
-            for (int fila = matriz2.GetLowerBound(0); fila <= ultimaFila2; fila++)
+            int ultimaFila2 = mTamaño.GetUpperBound(0);
+            int ultimaColumna2 = mTamaño.GetUpperBound(1);
+            for (int fila = mTamaño.GetLowerBound(0); fila <= ultimaFila2; fila++)
             {
-                for (int col = matriz2.GetLowerBound(1); col <= ultimaColumna2; col++)
+                for (int col = mTamaño.GetLowerBound(1); col <= ultimaColumna2; col++)
                 {
-                    int value = matriz2[fila, col];
-                    Console.WriteLine(value);
+                    Console.WriteLine(mTamaño[fila, col]);
                 }
             }
         }
