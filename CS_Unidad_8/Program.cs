@@ -476,32 +476,32 @@ namespace CS_Unidad_8
             Persona[] clonPersonas = (Persona[])personas.Clone();
 
             Console.WriteLine("ReferenceEquals matriz de enteros");
-            string tocaternos = ReferenceEquals(enteros[0], clonEnteros[0]) ? "iguales" : "diferentes";
-            Console.WriteLine("las  referencias son " + tocaternos);
+            string resultado = ReferenceEquals(enteros[0], clonEnteros[0]) ? "iguales" : "diferentes";
+            Console.WriteLine("las  referencias son " + resultado);
             enteros[0] = 1000;
             Console.WriteLine("enteros [0] = {0}", enteros[0]);
             Console.WriteLine("clonEnteros [0] = {0}", clonEnteros[0]);
             Console.WriteLine("---------");
 
             Console.WriteLine("ReferenceEquals strings");
-            tocaternos = ReferenceEquals(ciudades[0], clonCadenas[0]) ? "iguales" : "diferentes";
-            Console.WriteLine("las  referencias son " + tocaternos);
+            resultado = ReferenceEquals(ciudades[0], clonCadenas[0]) ? "iguales" : "diferentes";
+            Console.WriteLine("las  referencias son " + resultado);
             ciudades[0] = "Boston";
             Console.WriteLine("cadenas [0] = {0}", ciudades[0]);
             Console.WriteLine("clonCadenas [0] = {0}", clonCadenas[0]);
             Console.WriteLine("---------");
 
             Console.WriteLine("ReferenceEquals matriz de matrices");
-            tocaternos = dentada1[0] == clonDentada[0] ? "iguales" : "diferentes";
-            Console.WriteLine("las  referencias son " + tocaternos);
+            resultado = dentada1[0] == clonDentada[0] ? "iguales" : "diferentes";
+            Console.WriteLine("las  referencias son " + resultado);
             dentada1[0][0] = 999;
             Console.WriteLine("dentada1 [0][0] = {0}", dentada1[0][0]);
             Console.WriteLine("clonDentada [0][0]= {0}", clonDentada[0][0]);
             Console.WriteLine("---------");
 
             Console.WriteLine("ReferenceEquals objetos de una clase");
-            tocaternos = ReferenceEquals(personas[0], clonPersonas[0]) ? "iguales" : "diferentes";
-            Console.WriteLine("las  referencias son " + tocaternos);
+            resultado = ReferenceEquals(personas[0], clonPersonas[0]) ? "iguales" : "diferentes";
+            Console.WriteLine("las  referencias son " + resultado);
             personas[0].name = "Candela";
             Console.WriteLine("personas[0] = {0}", personas[0].name);
             Console.WriteLine("clonPersonas[0]= {0}", clonPersonas[0].name);
