@@ -34,33 +34,33 @@ namespace CS_Unidad_17
             Console.WriteLine("U1701()");
             string[] personas = { "José", "Juana", "Cecilia", "Liliana", "Javier" };
 
-            IEnumerable<string> NombreOtaku =
+            IEnumerable<string> NombresConsulta =
                 from nombre in personas // Fuente de datos
                 where nombre.Substring (0, 1) == "J" // Filtro
                 orderby nombre // Ordenamiento
                 select nombre; // Proyección
             Console.WriteLine("Sintaxis de consulta");
             // Ejecución de la consulta
-            foreach (string nombre in NombreOtaku)
+            foreach (string nombre in NombresConsulta)
                 Console.WriteLine("1a) Nombres {0}", nombre);
 
             Console.WriteLine("Sintaxis de métodos");
-            IEnumerable<string> NombreVerano =
+            IEnumerable<string> NombresMétodos =
                 personas.Where(b => b.Substring(0, 1) == "J")
                 .OrderBy(b => b)
                 .Select(b => b);
 
             // Ejecución de la consulta
-            foreach (string nombre in NombreVerano)
+            foreach (string nombre in NombresMétodos)
                 Console.WriteLine("1b) Nombres {0}", nombre);
 
-            var NombreVerano2 =
+            var NombresPorLongitud =
                 personas.Where(b => b.Substring(0, 1) == "J")
                 .OrderBy(b => b, new LenghtComparer())
                 .Select((b, index) => new { index, b });
 
             // Ejecución de la consulta
-            foreach (var nombre in NombreVerano2)
+            foreach (var nombre in NombresPorLongitud)
                 Console.WriteLine("1c) Nombres {0}", nombre);
         }
 
