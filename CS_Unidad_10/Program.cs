@@ -529,10 +529,10 @@ namespace CS_Unidad_10
             //aprovechando que en la clase Empleado se ha implementado el 
             //método << CompareTo() >> y se puede utilizar en este caso en su método 
             //homólogo Menor ()
-            Empleado eFederico = new Empleado("Albert", 1800);
+            Empleado eAlbert = new Empleado("Albert", 1800);
             Empleado eRosa = new Empleado("Rosa", 500);
 
-            Empleado eEmpMenor = Menor<Empleado>(eFederico, eRosa);
+            Empleado eEmpMenor = Menor<Empleado>(eAlbert, eRosa);
             Console.WriteLine("Empleado con nro.menor: " + eEmpMenor.LeerNombre() +
                 "  nro." + eEmpMenor.LeerNumeroEmpleado());
 
