@@ -39,12 +39,12 @@ namespace CS_Unidad_15
             Console.WriteLine("U1502()");
             Console.WriteLine("-------");
 
-            List<IEmisor> lstEmosiorNtificaciones = new List<IEmisor>() {
+            List<IEmisor> lstEmisoresNotificaciones = new List<IEmisor>() {
                new DebugEmisor(),
                new ConsoleEmisor()
             };
 
-            Notificaciones sistemaNotificaciones = new Notificaciones(lstEmosiorNtificaciones);
+            Notificaciones sistemaNotificaciones = new Notificaciones(lstEmisoresNotificaciones);
 
             sistemaNotificaciones.Notificar("WARNING", "Queda 5% de espacio en disco");
             sistemaNotificaciones.Notificar("WARNING", "Queda 3% de espacio en disco");
