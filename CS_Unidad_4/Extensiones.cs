@@ -19,14 +19,14 @@ namespace CS_Unidad_4
 
         public static int CuentaUnaLetra(this string palabra, char letra)
         {
-            int números = 0;
+            int contador = 0;
 
             palabra = palabra.ToLower();
 
             foreach (char c in palabra)
-                if (c == letra) números++;
+                if (c == letra) contador++;
 
-            return números;
+            return contador;
         }
 
     }
